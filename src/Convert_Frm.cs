@@ -434,7 +434,7 @@ namespace Machine_Conv
                     // block.
                     if ((reader = new StreamReader(dialog.FileName)) != null)
                     {
-                        nameStart = dialog.FileName.LastIndexOf('\\') + 1;
+                        nameStart = dialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1;
                         extPos = dialog.FileName.LastIndexOf(".");
                         dirPath = dialog.FileName.Substring(0, nameStart);
                         // The stem keeps its trailing dot, so the target extension can be appended

@@ -8,6 +8,20 @@ namespace Machine_Conv
 {
     public partial class MSet_Frm : Form
     {
+        private bool bol_edit;
+        private bool bol_NoFile;
+        private int int_SelMc;
+        private Label[] Tmp_Label;
+        private TextBox[] Tmp_Text;
+        private TextBox[] Tmp_Text2;
+        private DialogResult result;
+        private string str_editcode;
+
+        public MSet_Frm()
+        {
+            InitializeComponent();
+        }
+
         private void MSet_Frm_Load(object sender, EventArgs e)
         {
             this.Left = 100;
