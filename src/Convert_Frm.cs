@@ -1188,11 +1188,11 @@ namespace Machine_Conv
                                         }
                                     }
                                 }
-                                // Rows 33..76 pair each source G number with the target G number.
+                                // Rows 33..77 pair each source G number with the target G number.
                                 // Column 0 must be non-empty for a row to count. The rows are
                                 // applied in order, so a later row can rewrite the result of an
                                 // earlier one.
-                                for (int i = 1; i < 45; i++)
+                                for (int i = 1; i <= 45; i++)
                                 {
                                     matchWord = "G" + this.dataGridView1[this.int_baseMc, i + 32].Value.ToString();
                                     replaceWord = "G" + this.dataGridView1[this.int_chg_Mc, i + 32].Value.ToString();
@@ -1207,8 +1207,8 @@ namespace Machine_Conv
                                     matchWord = "";
                                     replaceWord = "";
                                 }
-                                // Rows 78..121 do the same for M codes.
-                                for (int i = 1; i < 45; i++)
+                                // Rows 78..122 do the same for M codes.
+                                for (int i = 1; i <= 45; i++)
                                 {
                                     matchWord = "M" + this.dataGridView1[this.int_baseMc, i + 77].Value.ToString();
                                     replaceWord = "M" + this.dataGridView1[this.int_chg_Mc, i + 77].Value.ToString();
@@ -1571,7 +1571,7 @@ namespace Machine_Conv
                                                     }
                                                 }
                                             }
-                                            if (this.str_writeline.IndexOf("Z") != -1)
+                                            if (this.str_writeline.Replace("VZOF", "").IndexOf("Z") != -1)
                                             {
                                                 if ((this.str_writeline.IndexOf("Z") < this.str_writeline.IndexOf("(")) || (this.str_writeline.IndexOf("Z") > this.str_writeline.IndexOf(")")))
                                                 {

@@ -37,6 +37,8 @@ namespace Machine_Conv.Tests
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name), Path.Combine(this.Dir, name));
             }
             Directory.SetCurrentDirectory(this.Dir);
+            // The program starts with the data input box off; an earlier test may have left it on.
+            Form1.int_DataInput = 0;
             Application.ThreadException += this.OnThreadException;
             this.Main = new Form1();
             this.Main.Show();
@@ -87,11 +89,21 @@ namespace Machine_Conv.Tests
                     // action may open a dialog that the next step answers.
                     queue.Dequeue();
                     until = DateTime.Now.AddSeconds(15);
-                    this.Main.BeginInvoke(act);
+                    this.Main.BeginInvoke((Action)delegate
+                    {
+                        try
+                        {
+                            act();
+                        }
+                        catch (Exception e)
+                        {
+                            this.errors.Add(e.ToString());
+                        }
+                    });
                 }
                 else if (DateTime.Now > until)
                 {
-                    this.errors.Add("stuck at step " + (steps.Length - queue.Count + 1) + " of " + steps.Length + " with " + Top().GetType().Name + " '" + Top().Text + "' open");
+                    this.errors.Add((queue.Count > 0 ? "stuck at step " + (steps.Length - queue.Count + 1) : "still open after the last step") + ": " + Top().GetType().Name + " '" + Top().Text + "'");
                     queue.Clear();
                     until = DateTime.Now.AddSeconds(15);
                     foreach (Form form in OpenForms())
@@ -124,9 +136,12 @@ namespace Machine_Conv.Tests
             return On(null, form =>
             {
                 object item = Find(form, name);
-                if (item is ToolStripItem)
+                ToolStripItem menuItem = item as ToolStripItem;
+                if (menuItem != null)
                 {
-                    ((ToolStripItem)item).PerformClick();
+                    // A menu item is clicked with its menu open, as a user does.
+                    ((ToolStripDropDownItem)menuItem.OwnerItem).ShowDropDown();
+                    menuItem.PerformClick();
                 }
                 else
                 {
@@ -203,15 +218,14 @@ namespace Machine_Conv.Tests
             {
                 return found[0];
             }
-            foreach (Control control in form.Controls)
+            // Mono's ToolStripItemCollection.Find does not look into drop-down items.
+            foreach (ToolStripItem top in form.MainMenuStrip.Items)
             {
-                MenuStrip menu = control as MenuStrip;
-                if (menu != null)
+                foreach (ToolStripItem item in ((ToolStripDropDownItem)top).DropDownItems)
                 {
-                    ToolStripItem[] items = menu.Items.Find(name, true);
-                    if (items.Length > 0)
+                    if (item.Name == name)
                     {
-                        return items[0];
+                        return item;
                     }
                 }
             }
