@@ -225,16 +225,17 @@ namespace Machine_Conv
 
                 if (result == DialogResult.Yes)
                 {
-                    bol_edit = false;
                     comboBox1.Text = "";
                     // The column is given the profile name so that Columns.Remove(string) can find
-                    // it by name. The name is read before the removal, while int_SelMc still
-                    // points at the same column.
+                    // it by name. The column goes before the combo item, while int_SelMc still
+                    // points at it: on Mono, removing the selected item raises
+                    // SelectedIndexChanged, which sets int_SelMc to 0 and bol_edit to true.
                     dataGridView1.Columns[int_SelMc].Name = dataGridView1[int_SelMc, 0].Value.ToString();
-                    comboBox1.Items.Remove(dataGridView1[int_SelMc, 0].Value);
+                    dataGridView1.Columns.Remove(dataGridView1[int_SelMc, 0].Value.ToString());
                     // After removal, later profile columns shift left by one. The combo items
                     // shift the same way, so index+1 stays aligned.
-                    dataGridView1.Columns.Remove(dataGridView1[int_SelMc, 0].Value.ToString());
+                    comboBox1.Items.RemoveAt(int_SelMc - 1);
+                    bol_edit = false;
                 }
             }
         }
