@@ -73,7 +73,7 @@ namespace Machine_Conv.Tests
             File.WriteAllText(this.CsvPath, text.ToString(), Sjis);
         }
 
-        /// <summary>Presses a button or menu item of Form1 and answers what it opens with the steps.</summary>
+        /// <summary>Presses a button of Form1 and answers what it opens with the steps, in order.</summary>
         public void Run(string mainButton, params Func<Action>[] steps)
         {
             Queue<Func<Action>> queue = new Queue<Func<Action>>(steps);
