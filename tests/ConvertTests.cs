@@ -50,13 +50,13 @@ namespace Machine_Conv.Tests
         }
 
         [Fact]
-        public void BackButtonAndMenuCloseTheScreen()
+        public void BackMenuClosesTheScreenAsTheButtonDoes()
         {
+            // The 戻る button closes the screen in StartTests.
             using (Ui ui = new Ui())
             {
-                ui.Run("button1", ui.Answer("OK"), Ui.Click("button2"));
                 ui.Run("button1", ui.Answer("OK"), Ui.Click("戻るBToolStripMenuItem"));
-                Assert.Equal(new[] { "ライセンスが未取得", "ライセンスが未取得" }, ui.Messages.ToArray());
+                Assert.Equal(new[] { "ライセンスが未取得" }, ui.Messages.ToArray());
             }
         }
 
@@ -73,8 +73,11 @@ namespace Machine_Conv.Tests
                     Ui.On("Convert_Frm", form => Ui.Find<ComboBox>(form, "comboBox2").SelectedIndex = LatheFanuc - 1),
                     Ui.Click("button1"),
                     ui.Answer("OK"),
-                    Ui.On("Convert_Frm", form => Ui.Find<ComboBox>(form, "comboBox1").SelectedIndex = LatheOsp - 1),
-                    Ui.On("Convert_Frm", form => Ui.Find<ComboBox>(form, "comboBox2").SelectedIndex = McOsp - 1),
+                    Ui.On("Convert_Frm", form =>
+                    {
+                        Ui.Find<ComboBox>(form, "comboBox1").SelectedIndex = LatheOsp - 1;
+                        Ui.Find<ComboBox>(form, "comboBox2").SelectedIndex = McOsp - 1;
+                    }),
                     Ui.Click("button1"),
                     ui.Answer("OK"),
                     Ui.Click("button2"));
