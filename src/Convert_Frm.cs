@@ -549,6 +549,8 @@ namespace Machine_Conv
                         toolIndex = 0;
                         while ((line = reader.ReadLine()) != null)
                         {
+                            this.int_contout = line.IndexOf("(");
+                            this.int_contin = line.IndexOf(")");
                             if (this.Op_Code == "opt001")
                             {
                                 // After a G361 line, T lines are blanked until a line without T
@@ -605,7 +607,9 @@ namespace Machine_Conv
                             }
                             this.Edit_Omit = false;
                             // The caution mark is set here for every line when the dialects
-                            // differ. Full-comment lines and rebuilt lines clear it again below.
+                            // differ, and cleared when they do not. Full-comment lines and
+                            // rebuilt lines clear it again below.
+                            this.Add_cmt = "";
                             if (convDir != 0)
                             {
                                 this.Add_cmt = "(CAUTION)";
@@ -1121,7 +1125,7 @@ namespace Machine_Conv
                                 }
                                 // Rows 123..142 list words to delete for the target. A line that
                                 // consists of the word, or matches its "?" pattern with digits in
-                                // the "?" places, is emptied.
+                                // the "?" places, is emptied. Words inside the comment do not count.
                                 for (int i = 1; i < 21; i++)
                                 {
                                     matchWord = this.dataGridView1[this.int_chg_Mc, i + 122].Value.ToString();
@@ -1132,7 +1136,7 @@ namespace Machine_Conv
                                         {
                                             this.str_writeline = "";
                                         }
-                                        if ((matchWord.IndexOf("?") != -1) && (this.str_writeline.IndexOf(matchWord.Substring(0, matchWord.IndexOf("?"))) != -1))
+                                        if ((matchWord.IndexOf("?") != -1) && (this.str_writeline.IndexOf(matchWord.Substring(0, matchWord.IndexOf("?"))) != -1) && ((this.str_writeline.IndexOf(matchWord.Substring(0, matchWord.IndexOf("?"))) < this.int_contout) || (this.str_writeline.IndexOf(matchWord.Substring(0, matchWord.IndexOf("?"))) > this.int_contin)))
                                         {
                                             wordHead = matchWord.Substring(0, matchWord.IndexOf("?"));
                                             // number becomes the offset of the last "?" counted
@@ -1163,7 +1167,7 @@ namespace Machine_Conv
                                                 if (new Regex(@"^[+-0-9]{0,10}$").IsMatch(word))
                                                 {
                                                     word = this.str_writeline.Substring(this.str_writeline.IndexOf(wordHead) + wordHead.Length, number);
-                                                    if (!new Regex(@"^[+-0-9]{0,10}$").IsMatch(word))
+                                                    if (new Regex(@"^[+-0-9]{0,10}$").IsMatch(word))
                                                     {
                                                         this.str_writeline = "";
                                                     }
@@ -1796,6 +1800,7 @@ namespace Machine_Conv
                                     if (this.dataGridView1[this.int_chg_Mc, rows].Value.ToString() != "")
                                     {
                                         this.str_writeline = this.dataGridView1[this.int_chg_Mc, rows].Value.ToString();
+                                        this.Add_cmt = "";
                                         while ((this.str_writeline.IndexOf("[$") != -1) && (this.str_writeline.IndexOf("]") != -1))
                                         {
                                             this.Add_cmt = "";
@@ -1844,13 +1849,14 @@ namespace Machine_Conv
                                                 }
                                                 if (word.Remove(0, 1) == "LOADTL")
                                                 {
+                                                    token = toolNoText;
                                                     if (number > 0)
                                                     {
-                                                        // The offset changes toolNoText itself, so it also
-                                                        // affects later placeholders in the same block.
-                                                        toolNoText = Convert.ToString((int)(Convert.ToInt32(toolNoText) + number));
+                                                        // The offset applies to this placeholder only;
+                                                        // toolNoText keeps the padded current tool.
+                                                        token = Convert.ToString((int)(Convert.ToInt32(toolNoText) + number));
                                                     }
-                                                    this.str_writeline = this.str_Left + word.Substring(0, 1) + toolNoText + this.str_Right;
+                                                    this.str_writeline = this.str_Left + word.Substring(0, 1) + token + this.str_Right;
                                                 }
                                                 if (word.Remove(0, 1) == "SPNRPM")
                                                 {
@@ -1871,11 +1877,12 @@ namespace Machine_Conv
                                                         spindleRot = "**";
                                                         this.Add_cmt = "(CAUTION)";
                                                     }
+                                                    token = spindleRot;
                                                     if ((number > 0) && (spindleRot != "**"))
                                                     {
-                                                        spindleRot = Convert.ToString((int)(Convert.ToInt32(spindleRot) + number));
+                                                        token = Convert.ToString((int)(Convert.ToInt32(spindleRot) + number));
                                                     }
-                                                    this.str_writeline = this.str_Left + word.Substring(0, 1) + spindleRot + this.str_Right;
+                                                    this.str_writeline = this.str_Left + word.Substring(0, 1) + token + this.str_Right;
                                                 }
                                                 if (this.Op_Code == "opt001")
                                                 {
@@ -2462,7 +2469,7 @@ namespace Machine_Conv
             this.int_point = this.str_writeline.IndexOf(Test_word);
             if (this.int_point != -1)
             {
-                if ((this.int_point < this.int_contout) || (this.int_point != this.int_contin))
+                if ((this.int_point < this.int_contout) || (this.int_point > this.int_contin))
                 {
                     stop = -1;
                     // The scan stops at the first space, parenthesis or capital letter. If none is

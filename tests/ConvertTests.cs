@@ -125,6 +125,7 @@ namespace Machine_Conv.Tests
             {
                 ui.SetCell(124, LatheOsp, "M?1");
                 ui.SetCell(144, LatheOsp, "G28");
+                ui.SetCell(125, LatheOsp, "B??");
                 ui.SetCell(164, LatheOsp, "G30P1");
                 string[] output = Convert(ui, LatheFanuc, LatheOsp,
                     "N1M01",
@@ -132,8 +133,11 @@ namespace Machine_Conv.Tests
                     "N3M15",
                     "N4G28U0",
                     "N5G280X1.",
-                    "N6M08");
-                Assert.Equal(new[] { "N3M15", "N4G30P1U0", "N5G280X1.", "N6M08" }, Head(output, 4));
+                    "N6M08",
+                    "N7G01X2.(M01 G28)",
+                    "N8B90");
+                Assert.Equal(new[] { "N3M15", "N4G30P1U0", "N5G280X1.", "N6M08", "N7G01X2. (M01 G28) " }, Head(output, 5));
+                Assert.DoesNotContain("N8B90", output);
             }
         }
 
@@ -193,8 +197,8 @@ namespace Machine_Conv.Tests
             {
                 ui.SetCell(24, McOsp, "G43[$TLOADTL]");
                 ui.SetCell(25, McOsp, "[$TLOADTL+1]");
-                string[] output = Convert(ui, McFanuc, McOsp, "N1 S1200 M04", "N2 T05 M06", "N3 G00 X1.");
-                Assert.Equal(new[] { "N1 S1200 M04", "M05", "G30P1", "N2 T0005 M06", "S1200M04", "G43T0005", "T6", "N3 G00 X1." }, Head(output, 8));
+                string[] output = Convert(ui, McFanuc, McOsp, "N1 S1200 M04", "N2 T05 M06", "N3 G00 X1.", "N4 G43 Z10. HA");
+                Assert.Equal(new[] { "N1 S1200 M04", "M05", "G30P1", "N2 T0005 M06", "S1200M04", "G43T0005", "T6", "N3 G00 X1.", "N4 G56 Z10. H0005" }, Head(output, 9));
                 output = Convert(ui, LatheFanuc, LatheOsp, "N1T0101", "N2G96S180M03", "N3T0202");
                 Assert.Equal(new[] { "G00X300.Z300.", "N1T0101", "G97S***M**(CAUTION)", "N2G96S180M03 ", "G00X300.Z300.", "N3T0202", "G97S180M03" }, Head(output, 7));
             }
@@ -290,6 +294,8 @@ namespace Machine_Conv.Tests
                     "N4 G361 B0.",
                     "N5 T0202.00");
                 Assert.Equal(new[] { "G00X300.Z300.", "N1G00T1010.1 ", "G97S***M**(CAUTION)", "N2G01X10.F0.1", "G00X300.Z300.", "N3T202.1 ", "G97S***M**", "N4G361B0.", " " }, Head(output, 9));
+                output = Convert(ui, LatheFanuc, LatheOsp, "N3 T0202", "(B AXIS)", "N4 G361 B0.", "N5 T0202.00");
+                Assert.Equal(new[] { "G00X300.Z300.", "N3T202.1 ", "G97S***M**(CAUTION)", "(B AXIS) ", "N4G361B0.", " " }, Head(output, 6));
             }
         }
 
