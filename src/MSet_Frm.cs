@@ -48,28 +48,34 @@ namespace Machine_Conv
                 string str_1;
                 string str_L;
 
-                while ((line = reader.ReadLine()) != null)
+                try
                 {
-                    // A plain comma split has no quoting, so a field that contains a comma shifts
-                    // every later column of that row.
-                    str_Split_line = line.Split(delimiter);
-                    if (int_R == 0)
+                    while ((line = reader.ReadLine()) != null)
                     {
-                        // The column count comes only from the first line, so a later line with
-                        // more fields than the first throws when it is written past the last
-                        // column. Lines with fewer fields leave their trailing cells null.
-                        dataGridView1.ColumnCount = str_Split_line.Length;
+                        // A plain comma split has no quoting, so a field that contains a comma shifts
+                        // every later column of that row.
+                        str_Split_line = line.Split(delimiter);
+                        if (int_R == 0)
+                        {
+                            // The column count comes only from the first line, so a later line with
+                            // more fields than the first throws when it is written past the last
+                            // column. Lines with fewer fields leave their trailing cells null.
+                            dataGridView1.ColumnCount = str_Split_line.Length;
 
+                        }
+                        foreach (string str_line1 in str_Split_line)
+                        {
+                            dataGridView1[int_L, int_R].Value = str_line1.ToString();
+                            int_L++;
+                        }
+                        int_R++;
+                        int_L = 0;
                     }
-                    foreach (string str_line1 in str_Split_line)
-                    {
-                        dataGridView1[int_L, int_R].Value = str_line1.ToString();
-                        int_L++;
-                    }
-                    int_R++;
-                    int_L = 0;
                 }
-                reader.Close();
+                finally
+                {
+                    reader.Close();
+                }
                         
                 int_Rset = dataGridView1.ColumnCount;
                 // Start at column 1 because column 0 is the item-name column and is not a profile.
@@ -243,14 +249,15 @@ namespace Machine_Conv
         private void button4_Click(object sender, EventArgs e)
         {
             string str_L = "";
+            bool bol_named = bol_edit;
             // Any text in the combo counts as editing, even a name that was typed but never added.
-            // It only changes the confirmation wording.
+            // It only changes the confirmation wording, not the selected profile.
             if (comboBox1.Text.Length != 0)
             {
-                bol_edit = true;
+                bol_named = true;
             }
 
-            if (!bol_edit)
+            if (!bol_named)
             {
                 str_L = "終了します";
             }

@@ -126,6 +126,11 @@ namespace Machine_Conv.Tests
                 ui.Run("button2",
                     Ui.Click("button2"),
                     ui.Answer("OK"),
+                    Type("MC_NEW"),
+                    Ui.Click("button4"),
+                    ui.Answer("No"),
+                    Ui.Click("button2"),
+                    ui.Answer("OK"),
                     Choose(2),
                     Ui.On("MSet_Frm", form =>
                     {
@@ -143,7 +148,7 @@ namespace Machine_Conv.Tests
                     ui.Answer("Yes"),
                     Ui.Click("button4"),
                     ui.Answer("Yes"));
-                Assert.Equal(new[] { "機械識別名が選択されていません", "「LATHE_FANUC」 を更新します", "終了します" }, ui.Messages.ToArray());
+                Assert.Equal(new[] { "機械識別名が選択されていません", "「MC_NEW」 を保存しないで終了します", "機械識別名が選択されていません", "「LATHE_FANUC」 を更新します", "終了します" }, ui.Messages.ToArray());
                 string[] lathe = Column(ui.ReadCsv(), 3);
                 Assert.Equal(new[] { "###.##", "1", "1", "M08", "12", "99", "M?9", "G00", "O847401" }, new[] { lathe[4], lathe[6], lathe[9], lathe[25], lathe[34], lathe[87], lathe[142], lathe[182], lathe[183] });
             }
