@@ -2453,8 +2453,8 @@ namespace Machine_Conv
         /// <summary>
         /// Finds Test_word in str_writeline and sets str_Left and str_Right to the text around the
         /// whole word. It returns the word plus any following digits, up to the next space,
-        /// parenthesis or capital letter. When the word is absent, it returns "" and both sides
-        /// stay empty.
+        /// parenthesis or capital letter. When the word is absent, or first found inside the
+        /// comment, it returns "" and both sides stay empty.
         /// </summary>
         public string Split_block(string Test_word)
         {
