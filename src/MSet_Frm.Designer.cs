@@ -135,7 +135,7 @@ namespace Machine_Conv
             if (this.bol_NoFile == false)
             {
                 //行と列の数をカウントする
-                int count_y = this.dataGridView1.ColumnCount;
+                int count_x = this.dataGridView1.ColumnCount;
 
                 //区切り文字
                 string kugiri = ",";
@@ -144,7 +144,7 @@ namespace Machine_Conv
 
 
                 //書き込むファイル
-                System.IO.StreamWriter Timformat = new System.IO.StreamWriter(
+                System.IO.StreamWriter writer = new System.IO.StreamWriter(
                     "Machine_set.csv", false, System.Text.Encoding.GetEncoding("Shift_JIS"));
 
                 //行数
@@ -164,7 +164,7 @@ namespace Machine_Conv
 
                     writeText = this.dataGridView1[0, y].Value.ToString();
 
-                    for (int x = 1; x < count_y; x++)
+                    for (int x = 1; x < count_x; x++)
                     {
                         if (this.dataGridView1[x, y].Value == null)
                         {
@@ -173,9 +173,9 @@ namespace Machine_Conv
                         writeText = writeText + kugiri + this.dataGridView1[x, y].Value.ToString();
                     }
 
-                    Timformat.WriteLine(writeText);
+                    writer.WriteLine(writeText);
                 }
-                Timformat.Close();
+                writer.Close();
             }
         }
 

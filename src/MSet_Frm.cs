@@ -42,10 +42,8 @@ namespace Machine_Conv
                 string line;
                 int int_L = 0;
                 int int_R = 0;
-                int int_Rset;
-                int int_C;
+                int int_Lset;
                 string[] str_Split_line;
-                string str_1;
                 string str_L;
 
                 try
@@ -65,7 +63,7 @@ namespace Machine_Conv
                         }
                         foreach (string str_line1 in str_Split_line)
                         {
-                            dataGridView1[int_L, int_R].Value = str_line1.ToString();
+                            dataGridView1[int_L, int_R].Value = str_line1;
                             int_L++;
                         }
                         int_R++;
@@ -77,9 +75,9 @@ namespace Machine_Conv
                     reader.Close();
                 }
                         
-                int_Rset = dataGridView1.ColumnCount;
+                int_Lset = dataGridView1.ColumnCount;
                 // Start at column 1 because column 0 is the item-name column and is not a profile.
-                for (int_L = 1; int_L < int_Rset; int_L++)
+                for (int_L = 1; int_L < int_Lset; int_L++)
                 {
                     comboBox1.Items.Add(dataGridView1[int_L, 0].Value);
                 }
@@ -361,8 +359,8 @@ namespace Machine_Conv
                 }
             }
 
-            string int_Tmp;
-            int_Tmp = "";
+            string str_Tmp;
+            str_Tmp = "";
             Tmp_Label = new Label[45] {lbl_G01, lbl_G02, lbl_G03, lbl_G04, lbl_G05, lbl_G06, lbl_G07, lbl_G08, lbl_G09, lbl_G10
                 , lbl_G11, lbl_G12, lbl_G13, lbl_G14, lbl_G15, lbl_G16, lbl_G17, lbl_G18, lbl_G19, lbl_G20
                 , lbl_G21, lbl_G22, lbl_G23, lbl_G24, lbl_G25, lbl_G26, lbl_G27, lbl_G28, lbl_G29, lbl_G30
@@ -379,9 +377,9 @@ namespace Machine_Conv
             // 0 is empty.
             for (int loop = 0; loop < 45; loop++)
             {
-                int_Tmp = Tmp_Label[loop].Text;
+                str_Tmp = Tmp_Label[loop].Text;
 
-                if (int_Tmp.Length == 0 || int_Tmp == null)
+                if (str_Tmp.Length == 0 || str_Tmp == null)
                 {
                     Tmp_Label[loop].Text = "";
                     Tmp_Label[loop].Visible = false;
@@ -394,8 +392,8 @@ namespace Machine_Conv
 
                     // The profile value is copied only when the shared item name is present. For
                     // an unnamed row the text box keeps whatever it showed before.
-                    int_Tmp = dataGridView1[0, loop + 33].Value.ToString();
-                    if (int_Tmp.Length != 0 && int_Tmp != null)
+                    str_Tmp = dataGridView1[0, loop + 33].Value.ToString();
+                    if (str_Tmp.Length != 0 && str_Tmp != null)
                     {
                         Tmp_Text[loop].Text = dataGridView1[int_SelMc, loop + 33].Value.ToString();
                     }
@@ -415,9 +413,9 @@ namespace Machine_Conv
 
             for (int loop = 0; loop < 45; loop++)
             {
-                int_Tmp = Tmp_Label[loop].Text;
+                str_Tmp = Tmp_Label[loop].Text;
 
-                if (int_Tmp.Length == 0 || int_Tmp == null)
+                if (str_Tmp.Length == 0 || str_Tmp == null)
                 {
                     Tmp_Label[loop].Text = "";
                     Tmp_Label[loop].Visible = false;
@@ -428,8 +426,8 @@ namespace Machine_Conv
                     Tmp_Label[loop].Visible = true;
                     Tmp_Text[loop].Visible = true;
 
-                    int_Tmp = dataGridView1[0, loop + 78].Value.ToString();
-                    if (int_Tmp.Length != 0 && int_Tmp != null)
+                    str_Tmp = dataGridView1[0, loop + 78].Value.ToString();
+                    if (str_Tmp.Length != 0 && str_Tmp != null)
                     {
                         Tmp_Text[loop].Text = dataGridView1[int_SelMc, loop + 78].Value.ToString();
                     }
