@@ -200,7 +200,7 @@ namespace Machine_Conv
                             }
                             foreach (string cell in cells)
                             {
-                                this.dataGridView1[column, row].Value = cell.ToString();
+                                this.dataGridView1[column, row].Value = cell;
                                 column++;
                             }
                             row++;
@@ -543,8 +543,7 @@ namespace Machine_Conv
                         // target extension. For example "C:\nc\part.nc" with target "MC2" and
                         // extension "min" gives "C:\nc\MC2_part.min". An existing file is
                         // overwritten.
-                        string[] outPath = new string[] { dirPath, this.dataGridView1[this.int_chg_Mc, 0].Value.ToString(), "_", fileStem, fileExt[1] };
-                        StreamWriter outB = new StreamWriter(string.Concat(outPath), false, Encoding.GetEncoding("Shift_JIS"));
+                        StreamWriter writer = new StreamWriter(dirPath + this.dataGridView1[this.int_chg_Mc, 0].Value.ToString() + "_" + fileStem + fileExt[1], false, Encoding.GetEncoding("Shift_JIS"));
                         this.Tool_No = 1;
                         toolIndex = 0;
                         while ((line = reader.ReadLine()) != null)
@@ -1096,7 +1095,7 @@ namespace Machine_Conv
                                         // G98 has no direct equivalent. A separate "G71 Z" line
                                         // with the last absolute Z is written before this block,
                                         // and M53 is appended to the block.
-                                        outB.Write(word + "G71" + this.str_space + "Z");
+                                        writer.Write(word + "G71" + this.str_space + "Z");
                                         // The value is formatted from a string, so no digit
                                         // rounding happens. A point is added if the number has
                                         // none, for example 50 becomes "50.".
@@ -1105,7 +1104,7 @@ namespace Machine_Conv
                                         {
                                             word = word + ".";
                                         }
-                                        outB.WriteLine(word);
+                                        writer.WriteLine(word);
                                         this.str_writeline = this.str_Left + this.str_Right + "M53";
                                     }
                                     this.Split_block("G99");
@@ -1332,7 +1331,7 @@ namespace Machine_Conv
                                 {
                                     if (this.dataGridView1[this.int_chg_Mc, rows].Value.ToString() != "")
                                     {
-                                        outB.WriteLine(this.dataGridView1[this.int_chg_Mc, rows].Value.ToString());
+                                        writer.WriteLine(this.dataGridView1[this.int_chg_Mc, rows].Value.ToString());
                                     }
                                 }
                                 // toolNoText is padded to TL_Length. It stays empty until the
@@ -1775,7 +1774,7 @@ namespace Machine_Conv
                                         {
                                             word = word + " ";
                                         }
-                                        outB.WriteLine(word);
+                                        writer.WriteLine(word);
                                     }
                                 }
                                 if (this.str_writeline == "$")
@@ -1787,7 +1786,7 @@ namespace Machine_Conv
                                 {
                                     this.str_writeline = this.str_writeline + " ";
                                 }
-                                outB.WriteLine(this.str_writeline + this.Add_cmt);
+                                writer.WriteLine(this.str_writeline + this.Add_cmt);
                             }
                             if (toolChange)
                             {
@@ -1854,7 +1853,7 @@ namespace Machine_Conv
                                                     {
                                                         // The offset applies to this placeholder only;
                                                         // toolNoText keeps the padded current tool.
-                                                        token = Convert.ToString((int)(Convert.ToInt32(toolNoText) + number));
+                                                        token = Convert.ToString(Convert.ToInt32(toolNoText) + number);
                                                     }
                                                     this.str_writeline = this.str_Left + word.Substring(0, 1) + token + this.str_Right;
                                                 }
@@ -1880,7 +1879,7 @@ namespace Machine_Conv
                                                     token = spindleRot;
                                                     if ((number > 0) && (spindleRot != "**"))
                                                     {
-                                                        token = Convert.ToString((int)(Convert.ToInt32(spindleRot) + number));
+                                                        token = Convert.ToString(Convert.ToInt32(spindleRot) + number);
                                                     }
                                                     this.str_writeline = this.str_Left + word.Substring(0, 1) + token + this.str_Right;
                                                 }
@@ -1907,12 +1906,12 @@ namespace Machine_Conv
                                                 }
                                             }
                                         }
-                                        outB.WriteLine(this.str_writeline + this.Add_cmt);
+                                        writer.WriteLine(this.str_writeline + this.Add_cmt);
                                     }
                                 }
                             }
                         }
-                        outB.Close();
+                        writer.Close();
                         reader.Close();
                         if (useToolTable)
                         {
@@ -2202,8 +2201,7 @@ namespace Machine_Conv
                                 else if (this.str_Hformat.Length != 0)
                                 {
                                     int offset = this.Tool_No + int.Parse(this.str_Hformat);
-                                    value = offset.ToString();
-                                    value = string.Format("{0:D" + this.str_Hformat.Length + "}", int.Parse(value));
+                                    value = string.Format("{0:D" + this.str_Hformat.Length + "}", offset);
                                 }
                             }
                         }
@@ -2222,8 +2220,7 @@ namespace Machine_Conv
                                 else if (this.str_Dformat.Length != 0)
                                 {
                                     int offset = this.Tool_No + int.Parse(this.str_Dformat);
-                                    value = offset.ToString();
-                                    value = string.Format("{0:D" + this.str_Dformat.Length + "}", int.Parse(value));
+                                    value = string.Format("{0:D" + this.str_Dformat.Length + "}", offset);
                                 }
                             }
                         }
